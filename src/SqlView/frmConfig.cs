@@ -21,6 +21,7 @@ namespace SqlView
         private GroupBox gbxPersonalize;
         private GroupBox gbxVisualStyle;
         private GroupBox groupBoxSave;
+        private ImageList imageList;
         private Label labelBreakLine;
         private Label lblBackColor;
         private Label lblForeColor;
@@ -125,6 +126,7 @@ namespace SqlView
             this.btnAccept = new Button();
             this.btnCancel = new Button();
             this.tabControl = new TabControl();
+            this.imageList = new ImageList();
             this.tabVisual = new TabPage();
             this.gbxVisualStyle = new GroupBox();
             this.flowLayoutPanel1 = new FlowLayoutPanel();
@@ -181,6 +183,8 @@ namespace SqlView
             this.tabControl.Anchor = ((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right;
             this.tabControl.Controls.Add(this.tabVisual);
             this.tabControl.Controls.Add(this.tabToolStrip);
+            this.imageList.Images.Add("ThemesSmall.png", new Bitmap(0x10, 0x10));
+            this.tabControl.ImageList = this.imageList;
             this.tabControl.Location = new System.Drawing.Point(12, 11);
             this.tabControl.Multiline = true;
             this.tabControl.Name = "tabControl";
