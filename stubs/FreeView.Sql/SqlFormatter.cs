@@ -75,14 +75,14 @@ namespace FreeView.Sql
                     }
                     continue;
                 }
-                if (t.Text == ")" && parens.Count > 0 && parens.Peek() >= 0)
+                if (t.Text == ")" && parens.Count > 0)
                 {
-                    level = parens.Pop();
-                    NewLine(level + 1);
-                }
-                else if (t.Text == ")" && parens.Count > 0)
-                {
-                    parens.Pop();
+                    int saved = parens.Pop();
+                    if (saved >= 0)
+                    {
+                        level = saved;
+                        NewLine(level + 1);
+                    }
                 }
                 Append(t.IsWord && rule.Keywords.Contains(t.Upper) ? t.Upper : t.Text, t.Space);
                 if (t.Text == "," && top)
