@@ -1,6 +1,5 @@
 namespace Libraries
 {
-    using System;
     using System.Collections.Generic;
     using System.Deployment.Application;
     using System.IO;
@@ -17,8 +16,8 @@ namespace Libraries
             if (ApplicationDeployment.IsNetworkDeployed)
             {
                 string fileName = Path.GetFileName(Application.ExecutablePath);
-                string str2 = Path.Combine(ApplicationDeployment.CurrentDeployment.DataDirectory, fileName);
-                this.m_strIniFileName = Path.ChangeExtension(str2, ".ini");
+                string dataPath = Path.Combine(ApplicationDeployment.CurrentDeployment.DataDirectory, fileName);
+                this.m_strIniFileName = Path.ChangeExtension(dataPath, ".ini");
             }
             else
             {
@@ -35,60 +34,59 @@ namespace Libraries
 
         private void Add(string section, string key, string value)
         {
-            foreach (Dictionary<string, List<Dictionary<string, string>>> dictionary in this.ini)
+            foreach (Dictionary<string, List<Dictionary<string, string>>> sectionMap in this.ini)
             {
-                if (dictionary.ContainsKey(section))
+                if (sectionMap.ContainsKey(section))
                 {
-                    foreach (Dictionary<string, string> dictionary2 in dictionary[section])
+                    foreach (Dictionary<string, string> keyValue in sectionMap[section])
                     {
-                        if (dictionary2.ContainsKey(key))
+                        if (keyValue.ContainsKey(key))
                         {
-                            dictionary2[key] = value;
+                            keyValue[key] = value;
                             return;
                         }
                     }
                     Dictionary<string, string> item = new Dictionary<string, string>();
                     item.Add(key, value);
-                    dictionary[section].Add(item);
+                    sectionMap[section].Add(item);
                     return;
                 }
             }
-            Dictionary<string, string> dictionary4 = new Dictionary<string, string>();
-            dictionary4.Add(key, value);
-            List<Dictionary<string, string>> list2 = new List<Dictionary<string, string>>();
-            list2.Add(dictionary4);
-            Dictionary<string, List<Dictionary<string, string>>> dictionary5 = new Dictionary<string, List<Dictionary<string, string>>>();
-            dictionary5.Add(section, list2);
-            this.ini.Add(dictionary5);
+            Dictionary<string, string> firstItem = new Dictionary<string, string>();
+            firstItem.Add(key, value);
+            List<Dictionary<string, string>> items = new List<Dictionary<string, string>>();
+            items.Add(firstItem);
+            Dictionary<string, List<Dictionary<string, string>>> newSection = new Dictionary<string, List<Dictionary<string, string>>>();
+            newSection.Add(section, items);
+            this.ini.Add(newSection);
         }
 
         public string GetIniString(string lpszSection, string lpszEntry, string lpszDefault)
         {
-            string str = this.GetValue(lpszSection, lpszEntry);
-            if (str == null)
+            string value = this.GetValue(lpszSection, lpszEntry);
+            if (value == null)
             {
                 return lpszDefault;
             }
-            return str;
+            return value;
         }
 
         public string GetIniString(string lpszSection, string lpszEntry)
         {
-            string empty = string.Empty;
-            return this.GetIniString(lpszSection, lpszEntry, empty);
+            return this.GetIniString(lpszSection, lpszEntry, string.Empty);
         }
 
         private string GetValue(string section, string ident)
         {
-            foreach (Dictionary<string, List<Dictionary<string, string>>> dictionary in this.ini)
+            foreach (Dictionary<string, List<Dictionary<string, string>>> sectionMap in this.ini)
             {
-                if (dictionary.ContainsKey(section))
+                if (sectionMap.ContainsKey(section))
                 {
-                    foreach (Dictionary<string, string> dictionary2 in dictionary[section])
+                    foreach (Dictionary<string, string> keyValue in sectionMap[section])
                     {
-                        if (dictionary2.ContainsKey(ident))
+                        if (keyValue.ContainsKey(ident))
                         {
-                            return dictionary2[ident];
+                            return keyValue[ident];
                         }
                     }
                 }
@@ -98,40 +96,34 @@ namespace Libraries
 
         private void Init()
         {
-            string str = "";
+            string section = "";
             this.ini = new List<Dictionary<string, List<Dictionary<string, string>>>>();
-            this.ini.Clear();
             StreamReader reader = null;
             try
             {
                 reader = new StreamReader(this.m_strIniFileName, Encoding.UTF8);
-                string str2;
-                while ((str2 = reader.ReadLine()) != null)
+                string line;
+                while ((line = reader.ReadLine()) != null)
                 {
-                    if (!(str2 == ""))
+                    if (line != "")
                     {
-                        int length = str2.Length;
-                        if ((length > 2) && ((str2[0] == '[') && (str2[length - 1] == ']')))
+                        int length = line.Length;
+                        if ((length > 2) && (line[0] == '[') && (line[length - 1] == ']'))
                         {
-                            str = str2.Substring(1, length - 2);
+                            section = line.Substring(1, length - 2);
                         }
-                        else if (!(str == ""))
+                        else if (section != "")
                         {
-                            int index = str2.IndexOf('=');
+                            int index = line.IndexOf('=');
                             if (index > 0)
                             {
-                                string key = str2.Substring(0, index);
-                                int startIndex = index + 1;
-                                string value = str2.Substring(startIndex, (length - index) - 1);
-                                this.Add(str, key, value);
+                                string key = line.Substring(0, index);
+                                string value = line.Substring(index + 1);
+                                this.Add(section, key, value);
                             }
                         }
                     }
                 }
-            }
-            catch (Exception exception)
-            {
-                throw exception;
             }
             finally
             {
