@@ -12,12 +12,12 @@ namespace function
             string str = strdata;
             while (true)
             {
-                string str2 = str.Replace("  ", " ");
-                if (str2 == str)
+                string strreplaced = str.Replace("  ", " ");
+                if (strreplaced == str)
                 {
                     return str;
                 }
-                str = str2;
+                str = strreplaced;
             }
         }
 
@@ -53,10 +53,8 @@ namespace function
         public static extern IntPtr SendMessage(IntPtr hWnd, int msg, int wParam, int[] lParam);
         public static string strseikei_proc(string strsql)
         {
-            string str;
             string[] strArr = new string[100];
-            str = strsql;
-            str = strcut_space(str);
+            string str = strcut_space(strsql);
             str = str.ToUpper();
             strArr[0] = ",";
             strArr[1] = "SELECT";
@@ -102,9 +100,7 @@ namespace function
 
         public static string strSqlFormatter_proc(string strsql)
         {
-            string str;
-            str = new SqlFormatter(new SqlRule()).Format(strsql);
-            return str;
+            return new SqlFormatter(new SqlRule()).Format(strsql);
         }
     }
 }
