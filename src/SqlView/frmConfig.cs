@@ -106,8 +106,8 @@ namespace SqlView
 
         private void frmConfig_Load(object sender, EventArgs e)
         {
-            this.cbxForeColor.Text = Properties.Settings.Default.foreColor.Name.ToString();
-            this.cbxBackColor.Text = Properties.Settings.Default.backColor.Name.ToString();
+            this.cbxForeColor.Text = Properties.Settings.Default.foreColor.Name;
+            this.cbxBackColor.Text = Properties.Settings.Default.backColor.Name;
             if (Properties.Settings.Default.renderMode == ToolStripRenderMode.Professional)
             {
                 this.rbtStyleProfessional.Checked = true;
