@@ -159,7 +159,7 @@ namespace SqlView
             this.groupBoxSave.SuspendLayout();
             this.gbxPersonalize.SuspendLayout();
             this.flowLayoutPanel2.SuspendLayout();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.btnAccept.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
             this.btnAccept.DialogResult = DialogResult.OK;
             this.btnAccept.Location = new System.Drawing.Point(140, 242);
@@ -373,23 +373,23 @@ namespace SqlView
             this.ckbToolStripStretch.TabIndex = 2;
             this.ckbToolStripStretch.Text = "ツールバー全表示";
             this.ckbToolStripStretch.UseVisualStyleBackColor = true;
-            base.AcceptButton = this.btnAccept;
-            base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
-            base.AutoScaleMode = AutoScaleMode.Font;
+            this.AcceptButton = this.btnAccept;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
-            base.ClientSize = new System.Drawing.Size(306, 270);
-            base.Controls.Add(this.tabControl);
-            base.Controls.Add(this.btnCancel);
-            base.Controls.Add(this.btnAccept);
+            this.ClientSize = new System.Drawing.Size(306, 270);
+            this.Controls.Add(this.tabControl);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnAccept);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.Name = "frmConfig";
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmConfig";
             this.Opacity = 0.95;
-            base.ShowIcon = false;
-            base.ShowInTaskbar = false;
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
             this.Text = "設定";
-            base.Load += new EventHandler(this.frmConfig_Load);
+            this.Load += new EventHandler(this.frmConfig_Load);
             this.tabControl.ResumeLayout(false);
             this.tabVisual.ResumeLayout(false);
             this.gbxVisualStyle.ResumeLayout(false);
@@ -403,7 +403,7 @@ namespace SqlView
             this.gbxPersonalize.ResumeLayout(false);
             this.flowLayoutPanel2.ResumeLayout(false);
             this.flowLayoutPanel2.PerformLayout();
-            base.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         private void tabPage1_Click(object sender, EventArgs e)
