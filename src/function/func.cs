@@ -44,8 +44,8 @@ namespace function
 
         public static void vset_tab_wide(IntPtr intptrhandle, int inttab_wide)
         {
-            int num = GetDialogBaseUnits() & 0xffff;
-            int[] lParam = new int[] { checked(inttab_wide * num) / 2 };
+            int baseUnitX = GetDialogBaseUnits() & 0xffff;
+            int[] lParam = new int[] { checked(inttab_wide * baseUnitX) / 2 };
             SendMessage(intptrhandle, 0xcb, 1, lParam);
         }
 
