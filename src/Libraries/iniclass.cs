@@ -1,5 +1,6 @@
 namespace Libraries
 {
+    using System;
     using System.Collections.Generic;
     using System.Deployment.Application;
     using System.IO;
@@ -98,6 +99,7 @@ namespace Libraries
         {
             string section = "";
             this.ini = new List<Dictionary<string, List<Dictionary<string, string>>>>();
+            this.ini.Clear();
             StreamReader reader = null;
             try
             {
@@ -105,25 +107,29 @@ namespace Libraries
                 string line;
                 while ((line = reader.ReadLine()) != null)
                 {
-                    if (line != "")
+                    if (!(line == ""))
                     {
                         int length = line.Length;
-                        if ((length > 2) && (line[0] == '[') && (line[length - 1] == ']'))
+                        if ((length > 2) && ((line[0] == '[') && (line[length - 1] == ']')))
                         {
                             section = line.Substring(1, length - 2);
                         }
-                        else if (section != "")
+                        else if (!(section == ""))
                         {
                             int index = line.IndexOf('=');
                             if (index > 0)
                             {
                                 string key = line.Substring(0, index);
-                                string value = line.Substring(index + 1);
+                                string value = line.Substring(index + 1, (length - index) - 1);
                                 this.Add(section, key, value);
                             }
                         }
                     }
                 }
+            }
+            catch (Exception exception)
+            {
+                throw exception;
             }
             finally
             {
